@@ -425,9 +425,9 @@ namespace Foto_Scanner_New
                     // With CV_THRESH_OTSU the passed threshold of 0 is ignored; cvThreshold
                     // returns the threshold it computed, which seeds the slider.
                     double autoThreshold = CvInvoke.cvThreshold(imgGray, imgBin, 0, 255, THRESH.CV_THRESH_BINARY | THRESH.CV_THRESH_OTSU);
-                    // oldThresh is set only for the first image loaded, since -1 means none yet;
-                    // checkBox1_CheckedChanged restores the slider to this value.
-                    if (oldThresh == -1) oldThresh = trackBarThreshold.Value = System.Convert.ToInt32(autoThreshold);
+                    // oldThresh is this image's threshold; checkBox1_CheckedChanged restores the
+                    // slider to this value.
+                    oldThresh = trackBarThreshold.Value = System.Convert.ToInt32(autoThreshold);
                     
                     // Setting Value in code does not raise the Scroll event, so no rectangles are
                     // detected until the user moves the slider.
@@ -441,9 +441,6 @@ namespace Foto_Scanner_New
                     imgBinRGB[1] = imgBin;
                     imgBinRGB[2] = imgBin;
                     pictureBoxSegmentation.Image = imgBinRGB.ToBitmap();
-                    // The segmentation box ends up showing the original image, not the binary one,
-                    // until the slider is moved.
-                    pictureBoxSegmentation.Image = imgOriginal.ToBitmap();
                     return;
                 }
             }
@@ -454,9 +451,9 @@ namespace Foto_Scanner_New
         }
 
         /// <summary>
-        /// With all true the threshold controls are disabled, both previews cleared and the slider
-        /// set to 0; with false only the ten boxes are unchecked and hidden. Unchecking a ticked
-        /// box raises chkCheckedChanged.
+        /// With all true the threshold controls and the 50% box are disabled, both previews cleared
+        /// and the slider set to 0; with false only the ten boxes are unchecked and hidden.
+        /// Unchecking a ticked box raises chkCheckedChanged.
         /// </summary>
         private void enable_true(bool all)
         {
@@ -465,6 +462,7 @@ namespace Foto_Scanner_New
                 groupBoxRects.Enabled = false;
                 trackBarThreshold.Enabled = false;
                 label1.Enabled = false;
+                checkBox1.Enabled = false;
                 pictureBoxOroginal.Image = null;
                 pictureBoxSegmentation.Image = null;
                 label1.Text = "Threshold: ";
@@ -937,8 +935,8 @@ namespace Foto_Scanner_New
         private void checkBox2_CheckedChanged(object sender, EventArgs e)
         {
             // Boxes are cleared before myList is replaced, so the uncheck events this raises still
-            // find the previous rectangles when redrawing.
-            enable_true(true);
+            // find the previous rectangles when redrawing; the image and the slider stay.
+            enable_true(false);
             myList = new Dictionary<int, DetectedRectangles>();
             myList.Add(1, null);
             myList.Add(2, null);
