@@ -49,6 +49,7 @@ namespace Foto_Scanner_New
 
         private void pictureBoxImage_Paint(object sender, PaintEventArgs e)
         {
+            if (selection.IsEmpty) return;
             using (Pen pen = new Pen(Color.Red, 2))
             {
                 e.Graphics.DrawRectangle(pen, selection);

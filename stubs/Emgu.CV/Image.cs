@@ -116,7 +116,7 @@ namespace Emgu.CV
             int w = Math.Max(1, (int)Math.Round(Width * scale));
             int h = Math.Max(1, (int)Math.Round(Height * scale));
             using (Bitmap src = ToBitmap())
-            using (Bitmap dst = new Bitmap(w, h, PixelFormat.Format24bppRgb))
+            using (Bitmap dst = new Bitmap(w, h, PixelFormat.Format32bppArgb))
             {
                 using (Graphics g = Graphics.FromImage(dst))
                 {
@@ -174,16 +174,19 @@ namespace Emgu.CV
 
         public Bitmap ToBitmap()
         {
-            Bitmap bmp = new Bitmap(Width, Height, PixelFormat.Format24bppRgb);
-            BitmapData bd = bmp.LockBits(new Rectangle(0, 0, Width, Height), ImageLockMode.WriteOnly, PixelFormat.Format24bppRgb);
+            Bitmap bmp = new Bitmap(Width, Height, PixelFormat.Format32bppArgb);
+            BitmapData bd = bmp.LockBits(new Rectangle(0, 0, Width, Height), ImageLockMode.WriteOnly, PixelFormat.Format32bppArgb);
             byte[] row = new byte[bd.Stride];
             byte[,,] src = Bytes;
             int ch = NumberOfChannels;
             for (int y = 0; y < Height; y++)
             {
                 for (int x = 0; x < Width; x++)
+                {
                     for (int c = 0; c < 3; c++)
-                        row[x * 3 + c] = src[y, x, ch == 1 ? 0 : c];
+                        row[x * 4 + c] = src[y, x, ch == 1 ? 0 : c];
+                    row[x * 4 + 3] = 255;
+                }
                 Marshal.Copy(row, 0, bd.Scan0 + y * bd.Stride, bd.Stride);
             }
             bmp.UnlockBits(bd);
@@ -192,7 +195,7 @@ namespace Emgu.CV
 
         private void FromBitmap(Bitmap bmp)
         {
-            BitmapData bd = bmp.LockBits(new Rectangle(0, 0, Width, Height), ImageLockMode.ReadOnly, PixelFormat.Format24bppRgb);
+            BitmapData bd = bmp.LockBits(new Rectangle(0, 0, Width, Height), ImageLockMode.ReadOnly, PixelFormat.Format32bppArgb);
             byte[] row = new byte[bd.Stride];
             byte[,,] dst = Bytes;
             int ch = NumberOfChannels;
@@ -202,9 +205,9 @@ namespace Emgu.CV
                 for (int x = 0; x < Width; x++)
                 {
                     if (ch == 1)
-                        dst[y, x, 0] = (byte)Math.Round(0.114 * row[x * 3] + 0.587 * row[x * 3 + 1] + 0.299 * row[x * 3 + 2]);
+                        dst[y, x, 0] = (byte)Math.Round(0.114 * row[x * 4] + 0.587 * row[x * 4 + 1] + 0.299 * row[x * 4 + 2]);
                     else
-                        for (int c = 0; c < 3; c++) dst[y, x, c] = row[x * 3 + c];
+                        for (int c = 0; c < 3; c++) dst[y, x, c] = row[x * 4 + c];
                 }
             }
             bmp.UnlockBits(bd);
