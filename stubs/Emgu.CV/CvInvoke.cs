@@ -9,7 +9,7 @@ namespace Emgu.CV
     {
         /// <summary>
         /// Binary threshold of a grey image into dst: a pixel above threshold becomes maxValue,
-        /// any other 0 (the other way round with CV_THRESH_BINARY_INV). With CV_THRESH_OTSU the
+        /// any other 0. With CV_THRESH_OTSU the
         /// threshold passed in is replaced by Otsu's threshold of src's histogram. Returns the
         /// threshold used.
         /// </summary>
@@ -17,11 +17,10 @@ namespace Emgu.CV
         {
             byte[,,] s = src.Data, d = dst.Data;
             if ((thresholdType & THRESH.CV_THRESH_OTSU) != 0) threshold = Otsu(s);
-            bool inverse = (thresholdType & THRESH.CV_THRESH_BINARY_INV) != 0;
             byte high = (byte)maxValue;
             for (int y = 0; y < src.Height; y++)
                 for (int x = 0; x < src.Width; x++)
-                    d[y, x, 0] = (s[y, x, 0] > threshold) != inverse ? high : (byte)0;
+                    d[y, x, 0] = s[y, x, 0] > threshold ? high : (byte)0;
             return threshold;
         }
 

@@ -120,8 +120,7 @@ namespace Emgu.CV
             {
                 using (Graphics g = Graphics.FromImage(dst))
                 {
-                    g.InterpolationMode = interpolationType == INTER.CV_INTER_NN
-                        ? InterpolationMode.NearestNeighbor : InterpolationMode.HighQualityBilinear;
+                    g.InterpolationMode = InterpolationMode.HighQualityBilinear;
                     g.PixelOffsetMode = PixelOffsetMode.Half;
                     g.DrawImage(src, new Rectangle(0, 0, w, h));
                 }

@@ -33,11 +33,6 @@ namespace Emgu.CV.Structure
     {
         public double Intensity;
 
-        public Gray(double intensity)
-        {
-            Intensity = intensity;
-        }
-
         public int Dimension { get { return 1; } }
         public double[] Values { get { return new[] { Intensity }; } }
     }
@@ -63,7 +58,6 @@ namespace Emgu.CV.CvEnum
     public enum THRESH
     {
         CV_THRESH_BINARY = 0,
-        CV_THRESH_BINARY_INV = 1,
         CV_THRESH_OTSU = 8
     }
 
@@ -80,7 +74,6 @@ namespace Emgu.CV.CvEnum
 
     public enum INTER
     {
-        CV_INTER_NN = 0,
         CV_INTER_LINEAR = 1
     }
 }

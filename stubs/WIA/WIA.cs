@@ -14,17 +14,12 @@ namespace WIA
 {
     public enum WiaDeviceType
     {
-        UnspecifiedDeviceType = 0,
-        ScannerDeviceType = 1,
-        CameraDeviceType = 2,
-        VideoDeviceType = 3
+        ScannerDeviceType = 1
     }
 
     public static class FormatID
     {
-        public const string wiaFormatBMP = "{B96B3CAB-0728-11D3-9D7B-0000F81EF32E}";
         public const string wiaFormatPNG = "{B96B3CAF-0728-11D3-9D7B-0000F81EF32E}";
-        public const string wiaFormatJPEG = "{B96B3CAE-0728-11D3-9D7B-0000F81EF32E}";
     }
 
     public class Property
@@ -71,7 +66,7 @@ namespace WIA
     public class Item
     {
         public Properties Properties { get; } = new Properties();
-        public Formats Formats { get; } = new Formats { FormatID.wiaFormatBMP, FormatID.wiaFormatPNG, FormatID.wiaFormatJPEG };
+        public Formats Formats { get; } = new Formats { FormatID.wiaFormatPNG };
 
         public Item()
         {
@@ -142,24 +137,20 @@ namespace WIA
     public class ImageFile
     {
         private readonly string source;
-        private readonly string formatID;
 
-        internal ImageFile(string source, string formatID)
+        internal ImageFile(string source)
         {
             this.source = source;
-            this.formatID = formatID;
         }
 
-        /// <summary>Writes the scanned page in the transfer's format; like WIA, refuses to overwrite a file.</summary>
+        /// <summary>Writes the scanned page as PNG, the one transfer format the stand-in offers; like WIA, refuses to overwrite a file.</summary>
         public void SaveFile(string fileName)
         {
             if (File.Exists(fileName)) throw new COMException("File exists: " + fileName);
-            ImageFormat format = formatID == FormatID.wiaFormatJPEG ? ImageFormat.Jpeg
-                : formatID == FormatID.wiaFormatBMP ? ImageFormat.Bmp : ImageFormat.Png;
             using (FileStream input = new FileStream(source, FileMode.Open, FileAccess.Read))
             using (Bitmap bmp = new Bitmap(input))
             using (FileStream output = new FileStream(fileName, FileMode.CreateNew, FileAccess.Write))
-                bmp.Save(output, format);
+                bmp.Save(output, ImageFormat.Png);
         }
     }
 
@@ -183,7 +174,7 @@ namespace WIA
                 if (cancelError) throw new COMException("The scan was cancelled.");
                 return null;
             }
-            return new ImageFile(source, formatID);
+            return new ImageFile(source);
         }
     }
 }
