@@ -83,7 +83,7 @@ namespace Emgu.CV
                     if (inCh == outCh)
                         for (int c = 0; c < inCh; c++) dst[y, x, c] = src[y, x, c];
                     else if (outCh == 1)
-                        dst[y, x, 0] = (byte)Math.Round(0.114 * src[y, x, 0] + 0.587 * src[y, x, 1] + 0.299 * src[y, x, 2]);
+                        dst[y, x, 0] = Luma(src[y, x, 0], src[y, x, 1], src[y, x, 2]);
                     else
                         for (int c = 0; c < outCh; c++) dst[y, x, c] = src[y, x, 0];
                 }
@@ -204,7 +204,7 @@ namespace Emgu.CV
                 for (int x = 0; x < Width; x++)
                 {
                     if (ch == 1)
-                        dst[y, x, 0] = (byte)Math.Round(0.114 * row[x * 4] + 0.587 * row[x * 4 + 1] + 0.299 * row[x * 4 + 2]);
+                        dst[y, x, 0] = Luma(row[x * 4], row[x * 4 + 1], row[x * 4 + 2]);
                     else
                         for (int c = 0; c < 3; c++) dst[y, x, c] = row[x * 4 + c];
                 }
@@ -220,6 +220,11 @@ namespace Emgu.CV
                 for (int x = Math.Max(0, left); x < Math.Min(Width, left + width); x++)
                     for (int c = 0; c < NumberOfChannels; c++)
                         dst[y, x, c] = (byte)value[c];
+        }
+
+        private static byte Luma(byte blue, byte green, byte red)
+        {
+            return (byte)Math.Round(0.114 * blue + 0.587 * green + 0.299 * red);
         }
 
         private static Color ToColor(TColor color)
