@@ -108,12 +108,16 @@ namespace Foto_Scanner_New
             CvInvoke.cvThreshold(imgGray, imgBin, position, 255, THRESH.CV_THRESH_BINARY);
 
             // A zeroed colour image of the same size whose three channels are filled with the
-            // mask, so red marks can be drawn over the black and white result.
+            // mask, so red marks can be drawn over the black and white result. The previous image
+            // and bitmaps are released as they are replaced.
+            if (imgBinRGB != null) imgBinRGB.Dispose();
             imgBinRGB = imgOriginal.CopyBlank();//blank RGB image
             imgBinRGB[0] = imgBin;
             imgBinRGB[1] = imgBin;
             imgBinRGB[2] = imgBin;
+            Image shown = pictureBoxSegmentation.Image;
             pictureBoxSegmentation.Image = imgBinRGB.ToBitmap();
+            if (shown != null) shown.Dispose();
 
             // The current dictionary is passed in and the returned one replaces it; keys 1 to 10
             // match the ten check boxes.
@@ -139,7 +143,9 @@ namespace Foto_Scanner_New
                         enableCheckBoxes(piKey, true);
                         imgBinRGB.Draw(piValue.Rect, new Bgr(Color.Red), 15);
                         imgBinRGB.Draw("Foto_" + piValue.Number, ref font, new Point(poi[0], poi[1]), new Bgr(Color.Red));
+                        shown = pictureBoxSegmentation.Image;
                         pictureBoxSegmentation.Image = imgBinRGB.ToBitmap();
+                        shown.Dispose();
                     }
                 }
             }
@@ -856,7 +862,9 @@ namespace Foto_Scanner_New
                 porcent_50 = false;
             }
             // Changing the 50% filter discards all found rectangles; they are found again only
-            // after the slider is moved.
+            // after the slider is moved. Boxes are cleared first, so the uncheck events this raises
+            // still find the previous rectangles when redrawing.
+            enable_true(false);
             myList = new Dictionary<int, DetectedRectangles>();
             myList.Add(1, null);
             myList.Add(2, null);
@@ -872,7 +880,6 @@ namespace Foto_Scanner_New
             // image is loaded.
             pictureBoxSegmentation.Image = imgBinRGB.ToBitmap();
             pictureBoxSegmentation.Update();
-            enable_true(false);
             trackBarThreshold.Value = oldThresh;
         }
         //---------------------------------------------------------------------

@@ -103,6 +103,10 @@ namespace Foto_Scanner_New.Tests
                 Assert.Equal(new Size(300, 400), new Size(saved.Width, saved.Height));
             Assert.True(File.Exists(dir + "/page/Foto_1.jpg"));
             Assert.False(File.Exists(dir + "/page/Foto_3.jpg"));
+
+            // "Bild > 50%" with two photos ticked unticks both.
+            Ui.Get<CheckBox>(f, "checkBox1").Checked = true;
+            Assert.False(Ui.Get<CheckBox>(f, "checkBoxRect3").Checked);
             f.Dispose();
         }
 
