@@ -90,18 +90,9 @@ namespace Emgu.CV
             return res;
         }
 
-        /// <summary>One channel as a grey image; setting it copies the grey image into that channel.</summary>
+        /// <summary>Setting a channel copies the grey image into it (the program never reads one).</summary>
         public Image<Gray, TDepth> this[int channel]
         {
-            get
-            {
-                Image<Gray, TDepth> res = new Image<Gray, TDepth>(Width, Height);
-                byte[,,] src = Bytes, dst = (byte[,,])(object)res.Data;
-                for (int y = 0; y < Height; y++)
-                    for (int x = 0; x < Width; x++)
-                        dst[y, x, 0] = src[y, x, channel];
-                return res;
-            }
             set
             {
                 byte[,,] src = (byte[,,])(object)value.Data, dst = Bytes;
