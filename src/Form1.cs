@@ -249,12 +249,12 @@ namespace Foto_Scanner_New
             int sMode = ScanMODE2.Mod;
             dpi = ScanMODE2.DPI;
             double heights = ScanMODE2._ho;
-            double voids = ScanMODE2._br;
+            double widths = ScanMODE2._br;
             Console.Out.WriteLine("----------------------------------");
             Console.Out.WriteLine("Selected MODUS: " + sMode);
             Console.Out.WriteLine("DPI           : " + dpi);
             Console.Out.WriteLine("Hoehe         : " + heights);
-            Console.Out.WriteLine("Breite        : " + voids);
+            Console.Out.WriteLine("Breite        : " + widths);
             Console.Out.WriteLine("----------------------------------");
             if (ScanMODE2.buttonOK)
             {
@@ -340,7 +340,7 @@ namespace Foto_Scanner_New
 
                         int use_device = sMode;
 
-                        ScanUtils.SetSannerSettings(wiaItem, dpi, 0, 0, 0, 0, 0, 0, use_device, voids, heights);
+                        ScanUtils.SetSannerSettings(wiaItem, dpi, 0, 0, 0, 0, 0, 0, use_device, widths, heights);
                         // With CancelError false a cancelled transfer returns null, handled as a
                         // failed scan below.
                         object scanResult = wiaCommonDialog.ShowTransfer(wiaItem, WIA.FormatID.wiaFormatPNG, false);
