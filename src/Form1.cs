@@ -338,9 +338,7 @@ namespace Foto_Scanner_New
                         }
 
 
-                        int use_device = sMode;
-
-                        ScanUtils.SetSannerSettings(wiaItem, dpi, 0, 0, 0, 0, 0, 0, use_device, widths, heights);
+                        ScanUtils.SetSannerSettings(wiaItem, dpi, 0, 0, 0, 0, 0, 0, sMode, widths, heights);
                         // With CancelError false a cancelled transfer returns null, handled as a
                         // failed scan below.
                         object scanResult = wiaCommonDialog.ShowTransfer(wiaItem, WIA.FormatID.wiaFormatPNG, false);
@@ -352,8 +350,7 @@ namespace Foto_Scanner_New
                             Directory.CreateDirectory(currentPath);
                             WIA.ImageFile image = (WIA.ImageFile)scanResult;
                             Directory.GetCurrentDirectory();
-                            string filepath = scannedPath;
-                            scanned_ok = ScanUtils.SaveImageToPNGFile(image, filepath);
+                            scanned_ok = ScanUtils.SaveImageToPNGFile(image, scannedPath);
                         }
 
                         if (!scanned_ok)
@@ -921,7 +918,6 @@ namespace Foto_Scanner_New
             Extras ex = new Extras(img, factor);
             if (ex.ShowDialog(this) == DialogResult.OK)
             {
-                string res = ex.ergebnis;
                 // The result of the Extras dialog is taken as the perimeter value passed to
                 // detectRectangles.
                 perimeter = Convert.ToInt32(ex.ergebnis);

@@ -9,16 +9,16 @@ namespace Foto_Scanner_New
     public static class ScanUtils
     {
         /// <summary>
-        /// Writes the item's WIA properties by id: colour intent (6146), resolution (6147, 6148),
-        /// start (6149, 6150), extent (6151, 6152), brightness and contrast (6154, 6155). An extent
-        /// of 0 pixels is taken from width and height in cm at dpi.
+        /// Writes the item's WIA properties by id: colour intent (6146, the scan dialog's mode),
+        /// resolution (6147, 6148), start (6149, 6150), extent (6151, 6152), brightness and contrast
+        /// (6154, 6155). An extent of 0 pixels is taken from width and height in cm at dpi.
         /// </summary>
         public static void SetSannerSettings(WIA.Item item, int dpi, int startLeft, int startTop, int widthPixels, int heightPixels,
-            int brightness, int contrast, int use_device, double width, double height)
+            int brightness, int contrast, int mode, double width, double height)
         {
             if (widthPixels == 0) widthPixels = cmToPixels(width, dpi);
             if (heightPixels == 0) heightPixels = cmToPixels(height, dpi);
-            SetWIAProperty(item.Properties, 6146, use_device);
+            SetWIAProperty(item.Properties, 6146, mode);
             SetWIAProperty(item.Properties, 6147, dpi);
             SetWIAProperty(item.Properties, 6148, dpi);
             SetWIAProperty(item.Properties, 6149, startLeft);
