@@ -91,7 +91,7 @@ namespace Foto_Scanner_New
         {
             mainProps.StatusText = MainFormPropertiescs.getDirAlbums();
             toolStripStatusLabel1.Text = "Arbeitsverzeichnis: " + mainProps.StatusText;
-            enable_true(true);
+            reset_controls(true);
         }
         //---------------------------------------------------------------------
         private void toolStripButtonOpen_Click(object sender, EventArgs e)
@@ -104,7 +104,7 @@ namespace Foto_Scanner_New
             label1.Text = "Threshold: " + trackBarThreshold.Value;
             int position = trackBarThreshold.Value;
             // Re-thresholds the grey image at the slider value into imgBin; imgGray exists because
-            // the slider is enabled only by enable_false after an image is loaded.
+            // the slider is enabled only by enable_controls after an image is loaded.
             CvInvoke.cvThreshold(imgGray, imgBin, position, 255, THRESH.CV_THRESH_BINARY);
 
             // A zeroed colour image of the same size whose three channels are filled with the
@@ -258,7 +258,7 @@ namespace Foto_Scanner_New
             Console.Out.WriteLine("----------------------------------");
             if (ScanMODE2.buttonOK)
             {
-                enable_true(true);
+                reset_controls(true);
                 list = null;//---------------------------
                 string retPath = null;
                 perimeter = 0;
@@ -421,7 +421,7 @@ namespace Foto_Scanner_New
 
                 if (imgOriginal != null)
                 {
-                    enable_false();
+                    enable_controls();
 
                     imgGray = imgOriginal.Convert<Gray, byte>();
                     imgBin = imgGray.CopyBlank();
@@ -435,7 +435,7 @@ namespace Foto_Scanner_New
                     // Setting Value in code does not raise the Scroll event, so no rectangles are
                     // detected until the user moves the slider.
                     trackBarThreshold.Value = System.Convert.ToInt32(autoThreshold);
-                    // label1 was reset to "Threshold: " by enable_true(true) before both scan and
+                    // label1 was reset to "Threshold: " by reset_controls(true) before both scan and
                     // import, so this appends the Otsu value to that text.
                     label1.Text += autoThreshold;
 
@@ -458,7 +458,7 @@ namespace Foto_Scanner_New
         /// and the slider set to 0; with false only the ten boxes are unchecked and hidden.
         /// Unchecking a ticked box raises chkCheckedChanged.
         /// </summary>
-        private void enable_true(bool all)
+        private void reset_controls(bool all)
         {
             if (all)
             {
@@ -497,7 +497,7 @@ namespace Foto_Scanner_New
         /// Enables the threshold controls and the 50% box; called only once an image has been
         /// loaded.
         /// </summary>
-        private void enable_false()
+        private void enable_controls()
         {
             groupBoxRects.Enabled = true;
             trackBarThreshold.Enabled = true;
@@ -585,7 +585,7 @@ namespace Foto_Scanner_New
         private void import()
         {
             del();
-            enable_true(true);//-----
+            reset_controls(true);//-----
             perimeter = 0;////----
             myList = new Dictionary<int, DetectedRectangles>();
             myList.Add(1, null);
@@ -861,7 +861,7 @@ namespace Foto_Scanner_New
             // Changing the 50% filter discards all found rectangles; they are found again only
             // after the slider is moved. Boxes are cleared first, so the uncheck events this raises
             // still find the previous rectangles when redrawing.
-            enable_true(false);
+            reset_controls(false);
             myList = new Dictionary<int, DetectedRectangles>();
             myList.Add(1, null);
             myList.Add(2, null);
@@ -873,7 +873,7 @@ namespace Foto_Scanner_New
             myList.Add(8, null);
             myList.Add(9, null);
             myList.Add(10, null);
-            // imgBinRGB exists here because checkBox1 is enabled only by enable_false after an
+            // imgBinRGB exists here because checkBox1 is enabled only by enable_controls after an
             // image is loaded.
             pictureBoxSegmentation.Image = imgBinRGB.ToBitmap();
             pictureBoxSegmentation.Update();
@@ -939,7 +939,7 @@ namespace Foto_Scanner_New
         {
             // Boxes are cleared before myList is replaced, so the uncheck events this raises still
             // find the previous rectangles when redrawing; the image and the slider stay.
-            enable_true(false);
+            reset_controls(false);
             myList = new Dictionary<int, DetectedRectangles>();
             myList.Add(1, null);
             myList.Add(2, null);
