@@ -8,8 +8,8 @@ using Xunit;
 
 namespace Foto_Scanner_New.Tests
 {
-    /// <summary>The jobs of the main window, run through Form1 as a user runs them.</summary>
-    public class JobTests
+    /// <summary>What the main window does, run through Form1 as a user runs it.</summary>
+    public class MainWindowTests
     {
         static readonly (Rectangle, int)[] ThreePhotosAndSpeck =
         {
