@@ -120,7 +120,9 @@ namespace Foto_Scanner_New
             if (shown != null) shown.Dispose();
 
             // The current dictionary is passed in and the returned one replaces it; keys 1 to 10
-            // match the ten check boxes.
+            // match the ten check boxes. Boxes are cleared first, so none stays ticked for a slot
+            // that is replaced or emptied, and the uncheck events still find the previous rectangles.
+            reset_controls(false);
             myList = CVUtils.detectRectangles(imgBin, position, myList, porcent_50, perimeter,perimeterBool);
 
             foreach (KeyValuePair<int, DetectedRectangles> kvp in myList)
@@ -727,7 +729,7 @@ namespace Foto_Scanner_New
                             {
                                 // Indexing by key is only reached for a checked box, and a box can
                                 // only be ticked after enableCheckBoxes made it visible for a
-                                // non-null slot.
+                                // non-null slot; every change of the rectangles unticks the boxes.
                                 Rectangle r = myList[1].Rect;
 
                                 int[] pos = getPosForDraw(r);

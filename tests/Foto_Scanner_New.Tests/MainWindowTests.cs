@@ -1,3 +1,4 @@
+using System;
 using System.Collections.Generic;
 using System.Drawing;
 using System.IO;
@@ -91,12 +92,13 @@ namespace Foto_Scanner_New.Tests
             Assert.NotEqual(Color.Green.ToArgb(), left.GetPixel(700, 300).ToArgb());
 
             List<Size> shown = new List<Size>();
-            Ui.OnDialog<FotoDetail>(d =>
+            Action<FotoDetail> cut = d =>
             {
                 foreach (Control c in d.Controls.Find("flowLayoutPanelFotos", false)[0].Controls)
                     if (c is PictureBox pb) shown.Add(pb.Image.Size);
                 Ui.Button(d, "Speichern").PerformClick();
-            });
+            };
+            Ui.OnDialog(cut);
             Ui.Click(f, "buttonCut_Click");
             Assert.Equal(new[] { new Size(500, 700), new Size(300, 400) }, shown);
             using (Image<Bgr, byte> saved = new Image<Bgr, byte>(dir + "/page/Foto_2.jpg"))
@@ -107,6 +109,21 @@ namespace Foto_Scanner_New.Tests
             // "Bild > 50%" with two photos ticked unticks both.
             Ui.Get<CheckBox>(f, "checkBox1").Checked = true;
             Assert.False(Ui.Get<CheckBox>(f, "checkBoxRect3").Checked);
+
+            // A slider move unticks the boxes: with Foto 2 and 3 ticked, a threshold that finds only
+            // two photos leaves slot 3 empty; ticking Foto 1 then does not throw and only it is cut.
+            Ui.Get<CheckBox>(f, "checkBox1").Checked = false;
+            Ui.Slide(f, 100);
+            Ui.Get<CheckBox>(f, "checkBoxRect2").Checked = true;
+            Ui.Get<CheckBox>(f, "checkBoxRect3").Checked = true;
+            Ui.Slide(f, 50);
+            Assert.Null(Ui.Get<Dictionary<int, DetectedRectangles>>(f, "myList")[3]);
+            Ui.Get<CheckBox>(f, "checkBoxRect1").Checked = true;
+            Assert.False(Ui.Get<CheckBox>(f, "checkBoxRect2").Checked);
+            shown.Clear();
+            Ui.OnDialog(cut);
+            Ui.Click(f, "buttonCut_Click");
+            Assert.Equal(new[] { new Size(500, 700) }, shown);
             f.Dispose();
         }
 
